@@ -1,0 +1,25 @@
+namespace ValdaRia {
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DelChannelGroupResponse1 {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://4psa.com/HeaderData.xsd/5.2.5")]
+        public serverInfo serverInfo;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://4psa.com/ChannelMessages.xsd/5.2.5", Order=0)]
+        public DelChannelGroupResponse DelChannelGroupResponse;
+        
+        public DelChannelGroupResponse1() {
+        }
+        
+        public DelChannelGroupResponse1(serverInfo serverInfo, DelChannelGroupResponse DelChannelGroupResponse) {
+            this.serverInfo = serverInfo;
+            this.DelChannelGroupResponse = DelChannelGroupResponse;
+        }
+    }
+}

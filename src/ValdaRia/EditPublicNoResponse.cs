@@ -1,0 +1,30 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+namespace ValdaRia {
+    /// <summary>
+    ///Edits existing public number.
+    ///</summary>
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class EditPublicNoResponse {
+        
+        [MessageHeaderAttribute(Namespace="http://4psa.com/HeaderData.xsd/5.2.5")]
+        public serverInfo serverInfo;
+        
+        [MessageBodyMemberAttribute(Name="EditPublicNoResponse", Namespace="http://4psa.com/ChannelMessages.xsd/5.2.5", Order=0)]
+        public ValdaRia.updateObject EditPublicNoResponse1;
+        
+        public EditPublicNoResponse() {
+        }
+        
+        public EditPublicNoResponse(serverInfo serverInfo, ValdaRia.updateObject EditPublicNoResponse1) {
+            this.serverInfo = serverInfo;
+            this.EditPublicNoResponse1 = EditPublicNoResponse1;
+        }
+    }
+}

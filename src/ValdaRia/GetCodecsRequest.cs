@@ -1,0 +1,30 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+namespace ValdaRia {
+    /// <summary>
+    ///Retrieve audio codecs for channel
+    ///</summary>
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class GetCodecsRequest {
+        
+        [MessageHeaderAttribute(Namespace="http://4psa.com/HeaderData.xsd/5.2.5")]
+        public userCredentials userCredentials;
+        
+        [MessageBodyMemberAttribute(Namespace="http://4psa.com/ChannelMessages.xsd/5.2.5", Order=0)]
+        public ValdaRia.GetCodecs GetCodecs;
+        
+        public GetCodecsRequest() {
+        }
+        
+        public GetCodecsRequest(userCredentials userCredentials, ValdaRia.GetCodecs GetCodecs) {
+            this.userCredentials = userCredentials;
+            this.GetCodecs = GetCodecs;
+        }
+    }
+}
