@@ -16,8 +16,10 @@ namespace Device.FenreRix.Tests
         /// <summary>Answers the queued statuses in turn and records each request's authorization header.</summary>
         private class QueuedHandler : HttpMessageHandler
         {
-            public readonly Queue<HttpStatusCode> Statuses = new Queue<HttpStatusCode>();
+            public readonly Queue<HttpStatusCode> Statuses;
             public readonly List<string> Authorizations = new List<string>();
+
+            public QueuedHandler(params HttpStatusCode[] statuses) => Statuses = new Queue<HttpStatusCode>(statuses);
 
             protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
             {
@@ -32,7 +34,7 @@ namespace Device.FenreRix.Tests
         [Fact]
         public async Task A_401_is_refreshed_once_through_the_token_refresher_and_retried()
         {
-            var handler = new QueuedHandler { Statuses = { HttpStatusCode.Unauthorized, HttpStatusCode.OK, HttpStatusCode.OK } };
+            var handler = new QueuedHandler(HttpStatusCode.Unauthorized, HttpStatusCode.OK, HttpStatusCode.OK);
             var refreshed = 0;
             using var client = new FenreRixClient(new AccessToken("old", "refresh", DateTime.MaxValue), token =>
             {
@@ -53,7 +55,7 @@ namespace Device.FenreRix.Tests
         [Fact]
         public async Task Without_a_refresher_the_401_reaches_the_caller()
         {
-            var handler = new QueuedHandler { Statuses = { HttpStatusCode.Unauthorized } };
+            var handler = new QueuedHandler(HttpStatusCode.Unauthorized);
             using var client = new FenreRixClient(new AccessToken("old", "refresh", DateTime.MaxValue), null,
                 "https://127.0.0.1:9", new HttpClient(handler));
 
