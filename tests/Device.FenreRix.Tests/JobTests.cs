@@ -81,6 +81,10 @@ namespace Device.FenreRix.Tests
                 (owner.DialString, owner.Name, owner.Email, owner.Department));
             // The outbound prefix, France's code and the phone number without its first digit.
             Assert.Equal("+33612345601", device.OwnerContactExt.Number);
+            // A country the plug-in does not list has no code.
+            var carla = await PbxServer.LoadDevice("carla");
+            await carla.Unload();
+            Assert.Equal("+612345603", carla.OwnerContactExt.Number);
         }
 
         [Fact]
@@ -103,10 +107,11 @@ namespace Device.FenreRix.Tests
             // A fresh device reads the live calls from the server: the caller's and the callee's views.
             var again = await PbxServer.LoadDevice("alice");
             var live = Assert.Single(again.Telephony().CallHub.Calls, c => c.HostId == made.HostId);
-            Assert.Equal(("100>101", CallState.Initiated), (live.Numbers(), live.State));
+            Assert.Equal(("100>101", CallState.Initiated, CallDirection.Outgoing), (live.Numbers(), live.State, live.Direction));
             var bob = await PbxServer.LoadDevice("bob");
             await bob.Unload();
-            Assert.Equal("100>101", Assert.Single(bob.Telephony().CallHub.Calls, c => c.HostId == made.HostId).Numbers());
+            var received = Assert.Single(bob.Telephony().CallHub.Calls, c => c.HostId == made.HostId);
+            Assert.Equal(("100>101", CallDirection.Incoming), (received.Numbers(), received.Direction));
 
             await again.Telephony().Hangup(live);
             var history = await ((CallHistoryFeature<FenreRixDevice>)again.GetFeature(FeatureType.CallHistory)).FetchCallHistory();
@@ -115,7 +120,8 @@ namespace Device.FenreRix.Tests
             var after = await PbxServer.LoadDevice("alice");
             await after.Unload();
             Assert.DoesNotContain(after.Telephony().CallHub.Calls, c => c.HostId == made.HostId);
-            Assert.Contains(history, h => h.CallerContact.Number == "100" && h.CalledContact.Number == "101");
+            Assert.Contains(history, h => h.CallerContact.Number == "100" && h.CalledContact.Number == "101"
+                && h.Direction == CallDirection.Outgoing);
         }
 
         [Fact]
@@ -138,7 +144,8 @@ namespace Device.FenreRix.Tests
             var history = await ((CallHistoryFeature<FenreRixDevice>)device.GetFeature(FeatureType.CallHistory)).FetchCallHistory();
             await device.Unload();
 
-            Assert.Equal(2, history.Length);
+            Assert.Equal(new[] { ("rec-in", CallDirection.Incoming), ("rec-out", CallDirection.Outgoing) },
+                history.Select(h => (h.Key, h.Direction)).OrderBy(h => h.Key));
             Assert.All(history, h => Assert.Equal(DateTimeKind.Utc, h.StartTimeUtc.Kind));
         }
 
@@ -155,9 +162,9 @@ namespace Device.FenreRix.Tests
             // An unknown source: the owner stands in as the caller, no one is called, and the call is connected.
             Assert.Equal(("103>", CallState.Connected), (calls["dave-unknown"].Numbers(), calls["dave-unknown"].State));
             // The outbound marker in the caller id swaps the parties.
-            Assert.Equal("0612345678>103", calls["dave-outbound"].Numbers());
+            Assert.Equal(("0612345678>103", CallDirection.Outgoing), (calls["dave-outbound"].Numbers(), calls["dave-outbound"].Direction));
             // A held call that flows in is reported as Unhold.
-            Assert.Equal(CallState.Unhold, calls["dave-in"].State);
+            Assert.Equal((CallState.Unhold, CallDirection.Incoming), (calls["dave-in"].State, calls["dave-in"].Direction));
         }
 
         [Fact]

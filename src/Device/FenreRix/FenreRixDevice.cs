@@ -45,7 +45,7 @@ namespace Device.FenreRix
 
         /// <summary>
         /// Maps the country name in the user's details to a dialing code, ignoring case. A country
-        /// not listed falls back to a different fixed string, not to an empty code.
+        /// not listed has no code and falls back to an empty one.
         /// </summary>
         private static readonly Dictionary<string, string> Countries = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
@@ -163,12 +163,12 @@ namespace Device.FenreRix
                 string deflect = null;
 
                 // The direction is set from the Flow field: a view whose flow matches the outbound
-                // flow string is marked Incoming, and any other flow is marked Outgoing.
+                // flow string is marked Outgoing, and any other flow is marked Incoming.
                 return new CallUpdateInfo(id, state)
                 {
                     Direction = isOutbound
-                        ? CallDirection.Incoming
-                        : CallDirection.Outgoing,
+                        ? CallDirection.Outgoing
+                        : CallDirection.Incoming,
                     Caller = CreateContact(new ContactInfo(sourceNumberOut, holder, null)),
                     Called = CreateContact(new ContactInfo(destinationNumberOut, deflect, null)),
                 };
@@ -268,7 +268,7 @@ namespace Device.FenreRix
             var number = userDetailsResponse.phone.IsNullOrEmpty()
                 ? FenreRixStrings.FenreRixInternal
                 : userDetailsResponse.phone.Substring(1);
-            var code = Countries.GetValueOrDefault(userDetailsResponse.country, FenreRixStrings.FenreRixStatusTrying);
+            var code = Countries.GetValueOrDefault(userDetailsResponse.country, string.Empty);
             var name = userDetailsResponse.name;
             // The external number is the outbound prefix, then the country code, then the number.
             var outbound = FenreRixStrings.FenreRixOutboundPrefix + code + number;
