@@ -165,7 +165,6 @@ namespace ValdaRia {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]// CODEGEN: generating operation form to allow the seriailzerformat attributes to be added
         System.Threading.Tasks.Task<PingResponse1> PingAsync(PingRequest request);
         
-        // CODEGEN: Generating message contract since the wrapper name (upgradeVoipNowIn) of message upgradeVoipNowIn does not match the default value (upgradeVoipNow)
         [System.ServiceModel.OperationContractAttribute(Action="http://4psa.com/PBX/5.2.5:upgradeVoipNowIn", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]// CODEGEN: generating operation form to allow the seriailzerformat attributes to be added
         System.Threading.Tasks.Task<UpgradeVoipNowResponse1> UpgradeVoipNowAsync(UpgradeVoipNowRequest request);
