@@ -104,7 +104,7 @@ catch (Exception ex)
 
 static string Show(object o) => o switch
 {
-    Call c => $"{c.HostId}\t{c.State}\t{c.Direction}\t{Show(c.Caller)}\t{Show(c.Called)}",
+    Call c => $"{c.HostId}\t{c.State}\t{c.Direction}\t{Show(c.Caller)}\t{Show(c.Called)}\t{c.Actions}",
     InternalContact i => $"{i.DialString} ({i.Name}, {i.Email}, {i.Department})",
     Contact c => c.Name == null ? c.Number : $"{c.Number} ({c.Name})",
     _ => "-"

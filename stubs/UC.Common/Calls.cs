@@ -38,10 +38,16 @@ public class Call
     public virtual CallAction Actions => State switch
     {
         CallState.Terminated => CallAction.None,
-        CallState.Connected or CallState.Unhold => CallAction.Hold | CallAction.Hangup,
+        CallState.Connected or CallState.Unhold => CallAction.Hold | CallAction.Hangup | InProgressActions,
         CallState.Held => CallAction.Unhold | CallAction.Hangup,
         _ => Direction == CallDirection.Incoming ? CallAction.Answer | CallAction.Hangup : CallAction.Hangup,
     };
+
+    /// <summary>The conference, transfer, mute-exclusion and mobility actions of a call in progress.</summary>
+    private const CallAction InProgressActions = CallAction.PromoteConsultationCallToConference
+        | CallAction.TransferPlaceCallToConference | CallAction.TransferPlaceCallToVoicemail
+        | CallAction.SetupTransferPlaceCallToAnother | CallAction.CompleteTransferPlaceCallToAnother
+        | CallAction.MuteExclusion | CallAction.MuteExclusionConference | CallAction.SendingMobilityRequest;
 
     internal void Update(CallUpdateInfo info)
     {

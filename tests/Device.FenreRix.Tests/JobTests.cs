@@ -4,6 +4,7 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using Device.FenreRix.Client;
 using Device.FenreRix.Properties;
+using UC.Common;
 using UC.Common.Contacts;
 using UC.Common.Core;
 using UC.Common.Device;
@@ -161,6 +162,8 @@ namespace Device.FenreRix.Tests
             Assert.DoesNotContain("dave-ringing", calls.Keys);
             // An unknown source: the owner stands in as the caller, no one is called, and the call is connected.
             Assert.Equal(("103>", CallState.Connected), (calls["dave-unknown"].Numbers(), calls["dave-unknown"].State));
+            // A connected call offers only holding and hanging up: the plug-in withholds the rest.
+            Assert.Equal(CallAction.Hold | CallAction.Hangup, calls["dave-unknown"].Actions);
             // The outbound marker in the caller id swaps the parties.
             Assert.Equal(("0612345678>103", CallDirection.Outgoing), (calls["dave-outbound"].Numbers(), calls["dave-outbound"].Direction));
             // A held call that flows in is reported as Unhold.
