@@ -300,6 +300,7 @@ namespace Device.FenreRix
         public void Dispose()
         {
             FenreRixClient?.Dispose();
+            SupplementaryClient?.Dispose();
             _peerFeature?.Dispose();
         }
     }

@@ -116,6 +116,8 @@ namespace Device.FenreRix.Client
 
         public void Dispose()
         {
+            _userClient?.Abort();
+            _extensionClient?.Abort();
             if (_disposeClient)
                 _httpClient?.Dispose();
         }
