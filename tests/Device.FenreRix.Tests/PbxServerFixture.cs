@@ -30,7 +30,7 @@ namespace Device.FenreRix.Tests
             Directory.CreateDirectory(dir);
             var branding = Path.Combine(dir, "branding.json");
             File.WriteAllText(branding,
-                $"{{\"OAuthTokenUrl\":\"{Url}/oauth/token\",\"{FenreRixStrings.FenreRixDummyPassword}\":\"{Url}\"}}");
+                $"{{\"OAuthTokenUrl\":\"{Url}/oauth/token\",\"{FenreRixStrings.FenreRixSupplementaryUrl}\":\"{Url}\"}}");
             Environment.SetEnvironmentVariable("UC_BRANDING_FILE", branding);
             Environment.SetEnvironmentVariable("UC_PREFERENCES_FILE", Path.Combine(dir, "preferences.json"));
         }

@@ -40,8 +40,8 @@ namespace Device.FenreRix
         /// Read from branding once, on first use; null when branding has no such value. The value
         /// is handed to the supplementary client when the device loads.
         /// </summary>
-        private static readonly Lazy<string> _dummyPassword =
-            new Lazy<string>(() => Branding.Current.TryGetStringOrDefault(FenreRixStrings.FenreRixDummyPassword, null));
+        private static readonly Lazy<string> _supplementaryUrl =
+            new Lazy<string>(() => Branding.Current.TryGetStringOrDefault(FenreRixStrings.FenreRixSupplementaryUrl, null));
 
         /// <summary>
         /// Maps the country name in the user's details to a dialing code, ignoring case. A country
@@ -251,7 +251,7 @@ namespace Device.FenreRix
         protected override Task<object> InnerLoad(DeviceLoadInfo cfg)
         {
             FenreRixClient = new FenreRixClient(cfg.AccessToken, RefreshTokenCallback, cfg.Host);
-            SupplementaryClient = new FenreRixSupplementaryClient(cfg.Host, _dummyPassword.Value);
+            SupplementaryClient = new FenreRixSupplementaryClient(cfg.Host, _supplementaryUrl.Value);
             return Task.FromResult(default(object));
         }
 

@@ -36,6 +36,6 @@ namespace Device.FenreRix.Properties
         /// <summary>
         /// Branding key under which the helper service's address is kept.
         /// </summary>
-        public const string FenreRixDummyPassword = "FenreRixDummyPassword";
+        public const string FenreRixSupplementaryUrl = "FenreRixDummyPassword";
     }
 }
