@@ -159,9 +159,6 @@ namespace Device.FenreRix
                 var sourceNumberOut = GetOutboundNumber(sourceNumber);
                 var destinationNumberOut = GetOutboundNumber(destinationNumber);
 
-                string holder = null;
-                string deflect = null;
-
                 // The direction is set from the Flow field: a view whose flow matches the outbound
                 // flow string is marked Outgoing, and any other flow is marked Incoming.
                 return new CallUpdateInfo(id, state)
@@ -169,8 +166,8 @@ namespace Device.FenreRix
                     Direction = isOutbound
                         ? CallDirection.Outgoing
                         : CallDirection.Incoming,
-                    Caller = CreateContact(new ContactInfo(sourceNumberOut, holder, null)),
-                    Called = CreateContact(new ContactInfo(destinationNumberOut, deflect, null)),
+                    Caller = CreateContact(new ContactInfo(sourceNumberOut, null, null)),
+                    Called = CreateContact(new ContactInfo(destinationNumberOut, null, null)),
                 };
             }
 

@@ -55,7 +55,7 @@ namespace Device.FenreRix
             using (var client = new FenreRixClient(credentials.AccessToken, null, credentials.Server))
             {
                 var userDetails = (await client.GetUserDetails()).GetUserDetailsResponse;
-                var result = new UserProfile
+                return new UserProfile
                 {
                     //имя
                     Name = userDetails.name,
@@ -64,8 +64,6 @@ namespace Device.FenreRix
                     //отдел
                     Department = R._4PSA
                 };
-
-                return result;
             }
         }
 
